@@ -40,8 +40,10 @@ namespace test_wpf
             // Errors querying the service are ignored; only the WPF setup decides the result.
             try
             {
-                ServiceController sc = new ServiceController("wuauserv");
-                var v = sc.Status;
+                using (ServiceController sc = new ServiceController("wuauserv"))
+                {
+                    var v = sc.Status;
+                }
             }
             catch { }
         }
