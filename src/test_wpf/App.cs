@@ -42,7 +42,7 @@ namespace test_wpf
             {
                 using (ServiceController sc = new ServiceController("wuauserv"))
                 {
-                    var v = sc.Status;
+                    _ = sc.Status;
                 }
             }
             catch { }
